@@ -1,0 +1,10 @@
+namespace My {
+    [global::System.Runtime.CompilerServices.CompilerGenerated()]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MyTemplate", "8.0.0.0")]
+    internal class MyApplication : global::Microsoft.VisualBasic.ApplicationServices.ApplicationBase {
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public MyApplication() {
+        }
+    }
+}
