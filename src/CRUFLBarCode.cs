@@ -29,8 +29,8 @@ public class CRUFLBarCode : IEAN13Ufl
         iVari = 0;
         do
         {
-            // Pairs of positions 0..11 are weighted 1 and 3; for 400638133393 the sum is 62, so
-            // the loop below picks check digit 8.
+            // Pairs of positions 0..11 are weighted 1 and 3; for 400638133393 the sum is 89, so
+            // the loop below picks check digit 1.
             iVariSum = iVariSum + (Conversion.Val(mString[iVari])) * 1 + (Conversion.Val(mString[iVari + 1]) * 3);
             iVari = iVari + 2;
         } while (iVari <= 10);
