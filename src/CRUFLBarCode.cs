@@ -16,7 +16,7 @@ public class CRUFLBarCode : IEAN13Ufl
         string Result;
         string[] EAN13;
         short i;
-        int iTemp = 0;
+        int iCheckDigit = 0;
         int iVari, iVariSum;
 
         EAN13 = new string[] { "AAAAA", "ABABB", "ABBAB", "ABBBA", "BAABB", "BBAAB", "BBBAA", "BABAB", "BABBA", "BBABA" };
@@ -42,12 +42,12 @@ public class CRUFLBarCode : IEAN13Ufl
             // always exists.
             if ((iVariSum + i) % 10 == 0)
             {
-                iTemp = i;
+                iCheckDigit = i;
                 break;
             }
         }
         // Add CheckSum Value
-        mString = mString + Convert.ToString(iTemp);
+        mString = mString + Convert.ToString(iCheckDigit);
         // Save Two Digit
         Result = Convert.ToString(Strings.Chr(Strings.Asc(mString[0]) - 48 + 33));
         Result = Result + Convert.ToString(Strings.Chr(Strings.Asc(mString[1]) - 48 + 96));
